@@ -1,0 +1,34 @@
+namespace ObnoTix
+{
+    partial class FrmPainelDeControle
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            // 
+            // FrmPainelDeControle
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(400, 200);
+            this.Name = "FrmPainelDeControle";
+            this.Text = "Painel de controle";
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+    }
+}
