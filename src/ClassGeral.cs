@@ -840,6 +840,11 @@ namespace ObnoTix
             }
             else
             {
+                // With no mother no row is inserted, and there is no family to link anyone to.
+                if (mae == 0)
+                {
+                    return;
+                }
                 // A row is inserted only when there is a mother; the four branches cover each mix
                 // of father and maternal grandmother being present or absent, passing null for the
                 // missing ones.
@@ -868,7 +873,6 @@ namespace ObnoTix
                 // matches the inserted row only while nothing else inserts families at the same
                 // time.
                 ObnoTix.familiasDSTableAdapters.FamiliasTableAdapter familiasTableAdapter = new ObnoTix.familiasDSTableAdapters.FamiliasTableAdapter();
-                // When no row was inserted, this still returns the current highest IdFamilia.
                 idFamilia = System.Convert.ToInt32(familiasTableAdapter.ScalarQueryMaxIdFamilia());
             }
 

@@ -821,7 +821,7 @@ namespace ObnoTix
         /// Fills the name dictionary from Nomes. Each name is paired with its current spelling at
         /// the same index, and fim ends as the count of names loaded.
         /// </summary>
-        private void carregaVetorDeNomes()
+        internal void carregaVetorDeNomes()
         {
             SqlConnection conNomes = new SqlConnection();
             conNomes.ConnectionString = Properties.Settings.Default.selriniaConnectionStr.ToString();
