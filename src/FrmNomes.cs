@@ -1,0 +1,11 @@
+namespace ObnoTix
+{
+    public partial class FrmNomes : FrmListaBase
+    {
+        public FrmNomes()
+        {
+            InitializeComponent();
+            liga(nomesBindingSource, nomesTableAdapter, nomesDS.Nomes);
+        }
+    }
+}

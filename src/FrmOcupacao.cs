@@ -1,0 +1,11 @@
+namespace ObnoTix
+{
+    public partial class FrmOcupacao : FrmListaBase
+    {
+        public FrmOcupacao()
+        {
+            InitializeComponent();
+            liga(ocupacoesBindingSource, ocupacoesTableAdapter, selriniaDS.Ocupacoes);
+        }
+    }
+}
