@@ -285,9 +285,6 @@ namespace ObnoTix {
             // 
             // individuosBindingSource
             // 
-            this.individuosBindingSource.DataMember = "FK_Individuos_Batizados";
-            this.individuosBindingSource.DataSource = this.batizadosBindingSource;
-            this.individuosBindingSource.Sort = "IIND";
             this.individuosBindingSource.PositionChanged += new System.EventHandler(this.individuosBindingSource_PositionChanged);
             // 
             // label38
@@ -660,7 +657,6 @@ namespace ObnoTix {
             // 
             this.naturalidadesIndividuoBindingSource.DataMember = "Naturalidades";
             this.naturalidadesIndividuoBindingSource.DataSource = this.selriniaDS;
-            this.naturalidadesIndividuoBindingSource.Sort = "naturalidade";
             // 
             // idOcupacaoComboBox
             // 
@@ -1044,7 +1040,6 @@ namespace ObnoTix {
             // 
             this.atributosIndividuoBindingSource.DataMember = "Atributos";
             this.atributosIndividuoBindingSource.DataSource = this.selriniaDS;
-            this.atributosIndividuoBindingSource.Sort = "atributo";
             // 
             // textBox1
             // 
@@ -1531,13 +1526,11 @@ namespace ObnoTix {
             // 
             // documentosBindingSource
             // 
-            this.documentosBindingSource.DataMember = "FK_Documentos_ArquivoLocalidade";
-            this.documentosBindingSource.DataSource = this.arquivoLocalidadeBindingSource;
             // 
             // arquivoLocalidadeBindingSource
             // 
-            this.arquivoLocalidadeBindingSource.DataMember = "FK_ArquivoLocalidade_Arquivos";
-            this.arquivoLocalidadeBindingSource.DataSource = this.arquivosBindingSource;
+            this.arquivoLocalidadeBindingSource.DataMember = "ArquivoLocalidade";
+            this.arquivoLocalidadeBindingSource.DataSource = this.arquivosDataSet;
             // 
             // arquivosBindingSource
             // 
@@ -1627,7 +1620,6 @@ namespace ObnoTix {
             // 
             this.padresRegistrouBindingSource.DataMember = "Padres";
             this.padresRegistrouBindingSource.DataSource = this.selriniaDS;
-            this.padresRegistrouBindingSource.Sort = "nome";
             // 
             // idPadreMinistrouComboBox
             // 
@@ -1648,7 +1640,6 @@ namespace ObnoTix {
             // 
             this.padresMinistrouBindingSource.DataMember = "Padres";
             this.padresMinistrouBindingSource.DataSource = this.selriniaDS;
-            this.padresMinistrouBindingSource.Sort = "nome";
             // 
             // splitter1
             // 
@@ -1885,13 +1876,11 @@ namespace ObnoTix {
             // 
             this.naturalidadesBatizadoBindingSource.DataMember = "Naturalidades";
             this.naturalidadesBatizadoBindingSource.DataSource = this.selriniaDS;
-            this.naturalidadesBatizadoBindingSource.Sort = "naturalidade";
             // 
             // atributosBindingSource
             // 
             this.atributosBindingSource.DataMember = "Atributos";
             this.atributosBindingSource.DataSource = this.selriniaDS;
-            this.atributosBindingSource.Sort = "atributo";
             // 
             // condicaoJuridicaBindingSource
             // 
@@ -1912,7 +1901,6 @@ namespace ObnoTix {
             // 
             this.naturalidadesLocalidadeBaseBindingSource.DataMember = "Naturalidades";
             this.naturalidadesLocalidadeBaseBindingSource.DataSource = this.selriniaDS;
-            this.naturalidadesLocalidadeBaseBindingSource.Sort = "naturalidade";
             // 
             // idBatizadoLabel1
             // 
@@ -2032,6 +2020,17 @@ namespace ObnoTix {
             ((System.ComponentModel.ISupportInitialize)(this.legitimidadeBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.sexoBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.naturalidadesLocalidadeBaseBindingSource)).EndInit();
+            this.documentosBindingSource.DataMember = "FK_Documentos_ArquivoLocalidade";
+            this.documentosBindingSource.DataSource = this.arquivoLocalidadeBindingSource;
+            this.individuosBindingSource.DataMember = "FK_Individuos_Batizados";
+            this.individuosBindingSource.DataSource = this.batizadosBindingSource;
+            this.naturalidadesIndividuoBindingSource.Sort = "Naturalidade";
+            this.atributosIndividuoBindingSource.Sort = "Atributo";
+            this.padresRegistrouBindingSource.Sort = "nome";
+            this.padresMinistrouBindingSource.Sort = "nome";
+            this.naturalidadesBatizadoBindingSource.Sort = "Naturalidade";
+            this.atributosBindingSource.Sort = "Atributo";
+            this.naturalidadesLocalidadeBaseBindingSource.Sort = "Naturalidade";
             this.ResumeLayout(false);
             this.PerformLayout();
 

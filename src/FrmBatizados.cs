@@ -20,6 +20,17 @@ namespace ObnoTix
         }
 
         /// <summary>
+        /// Mono's ContainerControl.Validate does nothing. Like .NET's, this one pushes the focused
+        /// control's pending edit into its row, which a click on a toolbar button does not do.
+        /// </summary>
+        new void Validate()
+        {
+            if (ActiveControl != null)
+                foreach (Binding b in ActiveControl.DataBindings)
+                    b.WriteValue();
+        }
+
+        /// <summary>
         /// Fill clears each lookup table, so every combo is re-selected from the current batizado
         /// afterwards. Each re-selection has its own try, because a null column makes the typed
         /// accessor throw and an empty list leaves Position at -1. Either would otherwise skip the
@@ -346,10 +357,10 @@ namespace ObnoTix
         /// </summary>
         private void pintaLabels()
         {
-            DataRowView dr = (DataRowView)individuosBindingSource.Current;
             varreLabels();
             try
             {
+                DataRowView dr = (DataRowView)individuosBindingSource.Current;
                 if (dr["IdIndividuo"].ToString() != "")
                 {
                     this.obsTableAdapterPesq.FillByIdIndividuo(this.obsDS.Obs, Convert.ToInt32(dr["IdIndividuo"]));
@@ -548,8 +559,8 @@ namespace ObnoTix
         /// </summary>
         private void liga_desliga_combo_proprietario()
         {
-            DataRowView dr = ((DataRowView)individuosBindingSource.Current);
             try {
+                DataRowView dr = ((DataRowView)individuosBindingSource.Current);
                 if (dr["IRELFA"].ToString() == "SR")
                 {
                     idProprietarioComboBox.Enabled = false;
@@ -760,6 +771,10 @@ namespace ObnoTix
             // Leaving an unsaved new batizado unlocks the individuos group again.
             groupIndividuos.Enabled = true;
             atualizaCombosLocalidadeDocumento();
+            // Mono maps the grid's columns only when it binds, and it bound while no batizado was
+            // current and individuosBindingSource had no columns. Binding it again maps them.
+            IndividuosDataGridView.DataSource = null;
+            IndividuosDataGridView.DataSource = individuosBindingSource;
         }
 
         /// <summary>
