@@ -123,7 +123,7 @@ namespace ObnoTix
            BS7.DataSource = dt;
 
            cmbLegI.DataSource = BS7;
-           cmbLegI.DisplayMember = "Descricao";
+           cmbLegI.DisplayMember = "Descicao";
            cmbLegI.ValueMember = "Legitimidade";
        }
 
@@ -179,7 +179,7 @@ namespace ObnoTix
            BS9.DataSource = dt;
 
            cmbEstadoCivil.DataSource = BS9;
-           cmbEstadoCivil.DisplayMember = "Descricao";
+           cmbEstadoCivil.DisplayMember = "Descicao";
            cmbEstadoCivil.ValueMember = "EstadoCivil";
        }
 
@@ -675,7 +675,7 @@ namespace ObnoTix
            cmbSexoI.SelectedValue = IndividuosDataGridView.CurrentRow.Cells[4].Value.ToString();
            cmbEstadoCivil.SelectedValue = IndividuosDataGridView.CurrentRow.Cells[5].Value.ToString();
            cmbICJ.SelectedValue = IndividuosDataGridView.CurrentRow.Cells[6].Value.ToString();
-           cmbCor.SelectedValue = IndividuosDataGridView.CurrentRow.Cells[7].Value.ToString();
+           cmbCor.SelectedValue = Convert.ToInt32(IndividuosDataGridView.CurrentRow.Cells[7].Value);
            cmbLegI.SelectedValue = IndividuosDataGridView.CurrentRow.Cells[8].Value.ToString();
            idProprietarioComboBox.Text = IndividuosDataGridView.CurrentRow.Cells[10].Value.ToString();
 
@@ -687,7 +687,7 @@ namespace ObnoTix
            }
            else
            {
-               idNaturalidadeComboBox1.SelectedValue = IndividuosDataGridView.CurrentRow.Cells[12].Value.ToString();
+               idNaturalidadeComboBox1.SelectedValue = Convert.ToInt32(IndividuosDataGridView.CurrentRow.Cells[12].Value);
            }
 
            if (IndividuosDataGridView.CurrentRow.Cells[14].Value == "")
@@ -696,7 +696,7 @@ namespace ObnoTix
            }
            else
            {
-               idResidenciaComboBox1.SelectedValue = IndividuosDataGridView.CurrentRow.Cells[14].Value.ToString();
+               idResidenciaComboBox1.SelectedValue = Convert.ToInt32(IndividuosDataGridView.CurrentRow.Cells[14].Value);
            }
 
            if (IndividuosDataGridView.CurrentRow.Cells[15].Value == "")
@@ -705,7 +705,7 @@ namespace ObnoTix
            }
            else
            {
-               idOcupacaoComboBox.SelectedValue = IndividuosDataGridView.CurrentRow.Cells[15].Value.ToString();
+               idOcupacaoComboBox.SelectedValue = Convert.ToInt32(IndividuosDataGridView.CurrentRow.Cells[15].Value);
            }
 
            if (IndividuosDataGridView.CurrentRow.Cells[16].Value == "")
@@ -714,7 +714,7 @@ namespace ObnoTix
            }
            else
            {
-               cmbAssinatura.SelectedValue = IndividuosDataGridView.CurrentRow.Cells[16].Value.ToString();
+               cmbAssinatura.SelectedValue = Convert.ToInt32(IndividuosDataGridView.CurrentRow.Cells[16].Value);
            }
 
             textBoxObs.Text = IndividuosDataGridView.CurrentRow.Cells[18].Value.ToString();
@@ -728,7 +728,7 @@ namespace ObnoTix
            }
            else
            {
-               cmbAtributo.SelectedValue = IndividuosDataGridView.CurrentRow.Cells[22].Value.ToString();
+               cmbAtributo.SelectedValue = Convert.ToInt32(IndividuosDataGridView.CurrentRow.Cells[22].Value);
            }
 
            // The vector is cleared first, so observation cells that are null in this row leave

@@ -13,8 +13,9 @@ namespace ObnoTix
         /// <summary>
         /// Copies the individual's fields from the form into the grid's current row by fixed column
         /// index, so these indexes must match the grid's column order. Every combo read through
-        /// SelectedValue must have a selection, or ToString throws. Column 9 is not written here
-        /// because it holds the individual's id, which the row deletion handler reads.
+        /// SelectedValue must have a selection, or ToString throws; only the spouse relation, empty
+        /// in the rows of other acts, may have none. Column 9 is not written here because it holds
+        /// the individual's id, which the row deletion handler reads.
         /// </summary>
         private void atualizarIndividuo()
         {
@@ -37,7 +38,7 @@ namespace ObnoTix
             IndividuosDataGridView.Rows[linhaAtual].Cells[14].Value = idResidenciaComboBox1.SelectedValue.ToString();
             IndividuosDataGridView.Rows[linhaAtual].Cells[15].Value = idOcupacaoComboBox.SelectedValue.ToString();
             IndividuosDataGridView.Rows[linhaAtual].Cells[16].Value = cmbAssinatura.SelectedValue.ToString();
-            IndividuosDataGridView.Rows[linhaAtual].Cells[17].Value = iRELCASComboBox.SelectedValue.ToString();
+            IndividuosDataGridView.Rows[linhaAtual].Cells[17].Value = Convert.ToString(iRELCASComboBox.SelectedValue);
             IndividuosDataGridView.Rows[linhaAtual].Cells[18].Value = textBoxObs.Text;
             IndividuosDataGridView.Rows[linhaAtual].Cells[19].Value = maskedTextAno.Text;
             IndividuosDataGridView.Rows[linhaAtual].Cells[20].Value = maskedTextMes.Text;
@@ -319,12 +320,15 @@ namespace ObnoTix
                 try
                 {
                     // The text box holds the place code, and selecting it here fires
-                    // SelectedIndexChanged, which writes the code back.
-                    idNaturalidadeComboBox1.SelectedValue = txtNaturalidadeInd.Text;
+                    // SelectedIndexChanged, which writes the code back. A code not in the list
+                    // gives the message and goes back to index 0.
+                    idNaturalidadeComboBox1.SelectedValue = Convert.ToInt32(txtNaturalidadeInd.Text);
+                    if (idNaturalidadeComboBox1.SelectedIndex == -1) throw new ArgumentException();
                 }
                 catch
                 {
                     MessageBox.Show("A Naturalidade informada não existe.");
+                    idNaturalidadeComboBox1.SelectedIndex = 0;
                 }
             }
             else
@@ -373,11 +377,13 @@ namespace ObnoTix
             {
                 try
                 {
-                    idResidenciaComboBox1.SelectedValue = txtResidenciaInd.Text;
+                    idResidenciaComboBox1.SelectedValue = Convert.ToInt32(txtResidenciaInd.Text);
+                    if (idResidenciaComboBox1.SelectedIndex == -1) throw new ArgumentException();
                 }
                 catch (Exception)
                 {
                     MessageBox.Show("A Residencia informada não existe.");
+                    idResidenciaComboBox1.SelectedIndex = 0;
                 }
             }
             else
@@ -673,9 +679,9 @@ namespace ObnoTix
 
         private void visualizarImagemButton_Click(object sender, System.EventArgs e)
         {
-            // The path is pastaImagem\<folder>\<image>.jpg, and the .jpg extension is always
-            // added.
-            String caminhoImagem = this.pastaImagem + @"\" + pastaImagemTextBox.Text + @"\" + this.imagemTextBox.Text + ".jpg";
+            // The path is pastaImagem\<folder>\<image>.jpg (with the system's separator), and the
+            // .jpg extension is always added.
+            String caminhoImagem = this.pastaImagem + System.IO.Path.DirectorySeparatorChar + pastaImagemTextBox.Text + System.IO.Path.DirectorySeparatorChar + this.imagemTextBox.Text + ".jpg";
             FrmImagem imagem = new FrmImagem();
             try
             {
@@ -891,7 +897,7 @@ namespace ObnoTix
             cmbSexoI.SelectedValue = valorCombos[3];
             cmbEstadoCivil.SelectedValue = valorCombos[4];
             cmbICJ.SelectedValue = valorCombos[5];
-            cmbCor.SelectedValue = valorCombos[6];
+            cmbCor.SelectedValue = Convert.ToInt32(valorCombos[6]);
             cmbLegI.SelectedValue = valorCombos[7];
             if (valorCombos[8] == "null")
             {
@@ -901,17 +907,17 @@ namespace ObnoTix
             {
                 idProprietarioComboBox.SelectedValue = valorCombos[8];
             }
-            idNaturalidadeComboBox1.SelectedValue = valorCombos[9];
-            idResidenciaComboBox1.SelectedValue = valorCombos[10];
-            idOcupacaoComboBox.SelectedValue = valorCombos[11];
-            cmbAssinatura.SelectedValue = valorCombos[12];
-            cmbAtributo.SelectedValue = valorCombos[13];
-            idDocumentoComboBox.SelectedValue = valorCombos[14];
-            idPadreMinistrouComboBox.SelectedValue = valorCombos[15];
-            idPadreRegistrouComboBox.SelectedValue = valorCombos[16];
+            idNaturalidadeComboBox1.SelectedValue = Convert.ToInt32(valorCombos[9]);
+            idResidenciaComboBox1.SelectedValue = Convert.ToInt32(valorCombos[10]);
+            idOcupacaoComboBox.SelectedValue = Convert.ToInt32(valorCombos[11]);
+            cmbAssinatura.SelectedValue = Convert.ToInt32(valorCombos[12]);
+            cmbAtributo.SelectedValue = Convert.ToInt32(valorCombos[13]);
+            idDocumentoComboBox.SelectedValue = Convert.ToInt32(valorCombos[14]);
+            idPadreMinistrouComboBox.SelectedValue = Convert.ToInt32(valorCombos[15]);
+            idPadreRegistrouComboBox.SelectedValue = Convert.ToInt32(valorCombos[16]);
             if (ato == "Obito")
             {
-                causaMorteComboBox.SelectedValue = valorCombos[17];
+                causaMorteComboBox.SelectedValue = Convert.ToInt32(valorCombos[17]);
             }
         }
 
@@ -954,7 +960,8 @@ namespace ObnoTix
 
         /// <summary>
         /// Reads the id from column 9 and deletes the database row as soon as the clerk confirms,
-        /// before the grid removes the row and separately from any later save.
+        /// before the grid removes the row and separately from any later save. A row not yet
+        /// saved (column 39 "S") only leaves the grid, and answering No keeps the row.
         /// </summary>
         private void IndividuosDataGridView_UserDeletingRow(object sender, System.Windows.Forms.DataGridViewRowCancelEventArgs e)
         {
@@ -977,8 +984,12 @@ namespace ObnoTix
                 cn.Open();
                 cmd.CommandText = "Delete Individuos Where idIndividuo = @idIndividuo";
                 cmd.Parameters.AddWithValue("@idIndividuo", idd);
-                cmd.ExecuteNonQuery();
+                if (!"S".Equals(e.Row.Cells[39].Value))
+                    cmd.ExecuteNonQuery();
+                cn.Close();
             }
+            else
+                e.Cancel = true;
         }
 
         private void maskedTextDia_TextChanged(object sender, System.EventArgs e)

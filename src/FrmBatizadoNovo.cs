@@ -438,19 +438,19 @@ namespace ObnoTix
                 r = true;
                 // combo tipo de documento
                 if (dr["IdDocumento"] != System.DBNull.Value)
-                    idDocumentoComboBox.SelectedValue = dr["IdDocumento"].ToString();
+                    idDocumentoComboBox.SelectedValue = dr["IdDocumento"];
                 else
                     idDocumentoComboBox.SelectedIndex = -1;
                 
                 // combo padre que ministrou o batizado
                 if (dr["IdPadreMinistrou"] != System.DBNull.Value)
-                    idPadreMinistrouComboBox.SelectedValue = dr["IdPadreMinistrou"].ToString();
+                    idPadreMinistrouComboBox.SelectedValue = dr["IdPadreMinistrou"];
                 else
                     idPadreMinistrouComboBox.SelectedIndex = -1;
 
                 // combo padre no livro
                 if (dr["IdPadreRegistrou"] != System.DBNull.Value)
-                    idPadreRegistrouComboBox.SelectedValue = dr["IdPadreRegistrou"].ToString();
+                    idPadreRegistrouComboBox.SelectedValue = dr["IdPadreRegistrou"];
                 else
                     idPadreRegistrouComboBox.SelectedIndex = -1;
                 
@@ -517,7 +517,7 @@ namespace ObnoTix
                         oTESTCheckBox.Checked = Convert.ToBoolean(dr["OTEST"]);
 
                     oSACRACheckBox.Checked = Convert.ToBoolean(dr["OSACRA"]);
-                    causaMorteComboBox.SelectedValue = dr["CausaMorte"].ToString();
+                    causaMorteComboBox.SelectedValue = dr["CausaMorte"];
                 }
             }
             cn.Close();
