@@ -103,7 +103,7 @@ namespace ObnoTix
             this.iINDTextBox = new System.Windows.Forms.TextBox();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.lblObs = new System.Windows.Forms.Label();
-            this.IndividuosDataGridView = new System.Windows.Forms.DataGridView();
+            this.IndividuosDataGridView = new ObnoTix.GradeComExclusao();
             this.IIND = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.RFA = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.REV = new System.Windows.Forms.DataGridViewTextBoxColumn();
