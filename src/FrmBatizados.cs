@@ -905,6 +905,9 @@ namespace ObnoTix
 
         private void FrmBatizados_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // Mono validates every bound box before closing and cancels on an empty date, which
+            // would keep this form, and the main window with it, from ever closing.
+            e.Cancel = false;
         }
 
         private void textBox1_Leave(object sender, EventArgs e)

@@ -50,9 +50,16 @@ namespace ObnoTix.Tests
                 Edita(fr, "txtNomeInd", "Ana Maria " + u);
                 Apoio.Clica(fr, "btnGravarIndividuo_Click");
                 Assert.Equal("Ana Maria " + u, Apoio.Escalar("SELECT INOME FROM Individuos WHERE IdIndividuo = @i", "@i", ana));
+
+                // Fecha mesmo com a data de nascimento vazia.
+                fr.Close();
+                Assert.True(fr.IsDisposed);
             }
             finally
             {
+                // O Mono não descarta os filhos MDI ao fechar o pai.
+                foreach (var filho in inicio.MdiChildren)
+                    filho.Close();
                 inicio.Close();
             }
         }
