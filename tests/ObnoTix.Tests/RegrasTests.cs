@@ -5,7 +5,7 @@ using Xunit;
 
 namespace ObnoTix.Tests
 {
-    /// <summary>Regras do formulário de atos que não precisam do banco: grafia atual, datas e idades.</summary>
+    /// <summary>O que não precisa do banco: grafia atual, datas e idades do formulário de atos, e a saída do programa.</summary>
     public class RegrasTests
     {
         static void Escreve(FrmBatizadoNovo fr, string caixa, string texto)
@@ -66,6 +66,15 @@ namespace ObnoTix.Tests
                 Escreve(fr, "bDataNascimentoMaskedTextBox", "32/01/1900");
                 Assert.Equal("", Rotulo(fr, "textIdadeCalculada"));
             }
+        }
+
+        [Fact]
+        public void SairFechaAJanelaPrincipal()
+        {
+            var inicio = new Inicio();
+            inicio.Show();
+            Apoio.Clica(inicio, "ExitToolsStripMenuItem_Click");
+            Assert.True(inicio.IsDisposed);
         }
 
         [Fact]
