@@ -1,5 +1,6 @@
 using System;
 using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -66,6 +67,27 @@ namespace ObnoTix.Tests
                 Escreve(fr, "bDataNascimentoMaskedTextBox", "32/01/1900");
                 Assert.Equal("", Rotulo(fr, "textIdadeCalculada"));
             }
+        }
+
+        [Fact]
+        public void InicioAbreComOsArgumentosDaLinhaDeComando()
+        {
+            Inicio aberto = null;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                aberto = Application.OpenForms.OfType<Inicio>().FirstOrDefault();
+                if (aberto == null) return;
+                timer.Stop();
+                aberto.Close();
+            };
+            timer.Start();
+            typeof(Inicio).Assembly.EntryPoint.Invoke(null, new object[] { new[] { "7", "2", "3", "4", "Arquivo X", "Vila Y", "/img" } });
+
+            Assert.Equal("Selrinia", aberto.Text);
+            Assert.True(aberto.IsMdiContainer);
+            Assert.Equal(new[] { "7", "2", "3", "4", "Arquivo X", "Vila Y", "/img" },
+                new[] { aberto.idUsuario, aberto.tipoUsuario, aberto.idArquivo, aberto.idArquivoLocalidade, aberto.nomeArquivo, aberto.nomeLocalidade, aberto.pastaImagem });
         }
 
         [Fact]
