@@ -259,9 +259,8 @@ namespace ObnoTix
                             }
                             else
                             {
-                                // On update, cell 10 is stored as IdProprietario unchanged. There
-                                // is no row-key translation here, unlike the owner pass in
-                                // gravarNovoAto.
+                                // On update, cell 10 is stored as IdProprietario unchanged; the
+                                // owner pass after this loop turns a row key into the owner's id.
                                 cmd.Parameters.AddWithValue("@IdProprietario", IndividuosDataGridView.Rows[i].Cells[10].Value.ToString());
                             }
                             cmd.Parameters.AddWithValue("@IRELFA", IndividuosDataGridView.Rows[i].Cells[1].Value.ToString());
@@ -291,6 +290,8 @@ namespace ObnoTix
                         }
                 }
                 #endregion
+
+                gravaProprietarios(cmd);
 
                 #region Excluir Obs e reinserir os registros
 
@@ -466,37 +467,7 @@ namespace ObnoTix
                 }
 
                 ll = IndividuosDataGridView.RowCount;
-                ultLinha = 0;
-
-                // Owner links are a separate pass because an owner may appear in a later row. Its
-                // database id exists only after the insert loop above has filled cell 9 on every
-                // row.
-                for (int i = 0; i < ll; i++)
-                {
-                    if (IndividuosDataGridView.Rows[i].Cells[10].Value.ToString() != string.Empty)
-                    {
-                        stIDIndividuo = IndividuosDataGridView.Rows[i].Cells[10].Value.ToString();
-                        ultLinha = 0;
-                        // Cell 10 holds the owner's row key from cell 23, not a database id. This
-                        // loop finds the owner's row so its database id in cell 9 can be stored
-                        // instead. Every non-empty cell 10 must match some row's cell 23.
-                        // Otherwise the index runs past the last row, the row access throws, and
-                        // the outer catch shows the generic error.
-                        while (stIDIndividuo != IndividuosDataGridView.Rows[ultLinha].Cells[23].Value.ToString())
-                        {
-                            ultLinha++;
-                        }
-
-                        cmd.CommandText = @"UPDATE Individuos 
-                                        SET IdProprietario = @IdProprietario 
-                                        WHERE IdIndividuo =  @IdIndividuo";
-
-                        cmd.Parameters.Clear();
-                        cmd.Parameters.AddWithValue("@IdProprietario", IndividuosDataGridView.Rows[ultLinha].Cells[9].Value);
-                        cmd.Parameters.AddWithValue("@IdIndividuo", IndividuosDataGridView.Rows[i].Cells[9].Value);
-                        cmd.ExecuteNonQuery();
-                    }
-                }
+                gravaProprietarios(cmd);
 
                 for (int i = 0; i < ll; i++)
                 {
@@ -533,6 +504,47 @@ namespace ObnoTix
                 MessageBox.Show("Erro ao gravar dados do ato na base de dados. Verifique a conexão com a internet e o servidor do banco de dados");
             }
 
+        }
+
+        /// <summary>
+        /// Stores each person's owner by the owner's database id. Runs after every row has its id
+        /// in cell 9.
+        /// </summary>
+        private void gravaProprietarios(System.Data.SqlClient.SqlCommand cmd)
+        {
+            string stIDIndividuo;
+            int ultLinha;
+            int ll = IndividuosDataGridView.RowCount;
+
+            // Owner links are a separate pass because an owner may appear in a later row. Its
+            // database id exists only after the insert loop above has filled cell 9 on every
+            // row.
+            for (int i = 0; i < ll; i++)
+            {
+                if (IndividuosDataGridView.Rows[i].Cells[10].Value.ToString() != string.Empty)
+                {
+                    stIDIndividuo = IndividuosDataGridView.Rows[i].Cells[10].Value.ToString();
+                    ultLinha = 0;
+                    // Cell 10 holds the owner's row key from cell 23, not a database id. This
+                    // loop finds the owner's row so its database id in cell 9 can be stored
+                    // instead. Every non-empty cell 10 must match some row's cell 23.
+                    // Otherwise the index runs past the last row, the row access throws, and
+                    // the outer catch shows the generic error.
+                    while (stIDIndividuo != IndividuosDataGridView.Rows[ultLinha].Cells[23].Value.ToString())
+                    {
+                        ultLinha++;
+                    }
+
+                    cmd.CommandText = @"UPDATE Individuos 
+                                    SET IdProprietario = @IdProprietario 
+                                    WHERE IdIndividuo =  @IdIndividuo";
+
+                    cmd.Parameters.Clear();
+                    cmd.Parameters.AddWithValue("@IdProprietario", IndividuosDataGridView.Rows[ultLinha].Cells[9].Value);
+                    cmd.Parameters.AddWithValue("@IdIndividuo", IndividuosDataGridView.Rows[i].Cells[9].Value);
+                    cmd.ExecuteNonQuery();
+                }
+            }
         }
 
         /// <summary>

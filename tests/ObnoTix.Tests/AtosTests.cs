@@ -319,6 +319,22 @@ namespace ObnoTix.Tests
                 ClicaLinha(fr, 0);
                 Assert.Equal(p[1]["IdIndividuo"].ToString(), Combo(fr, "idProprietarioComboBox").Text);
             }
+            using (var fr = c.AbreAto("Batizado", "consulta"))
+            {
+                // Na consulta, um senhor novo e uma pessoa nova dele, gravados juntos em Atualizar.
+                Pessoa(fr, "SR", "CI", "Senhor Rui");
+                Combo(fr, "cmbRFA").SelectedValue = "CO";
+                Combo(fr, "idProprietarioComboBox").Text = Grade(fr).Rows[2].Cells[23].Value.ToString();
+                Pessoa(fr, "CO", "CI", "Tome");
+                using (var m = new Apoio.Mensagens())
+                {
+                    Apoio.Clica(fr, "btnGravarTudo_Click");
+                    Assert.Equal("Dados do ato " + id + " atualizados com sucesso.", Assert.Single(m.Textos));
+                }
+            }
+            p = Apoio.Tabela("SELECT IdIndividuo, IdProprietario FROM Individuos WHERE IdBatizado = @id ORDER BY IdIndividuo", "@id", int.Parse(id)).Rows;
+            Assert.Equal(p[1]["IdIndividuo"], p[0]["IdProprietario"]);
+            Assert.Equal(p[2]["IdIndividuo"], p[3]["IdProprietario"]);
         }
 
         [Fact]
