@@ -74,7 +74,9 @@ namespace ObnoTix
         {
             string idal = cmbLocalidade.SelectedValue.ToString();
             int qtde = contaFamilias(idal);
-            cg.LimpaFamilaFamiliaOrigem();
+            executa("Update Individuos Set IdFamilia = null, IdFamiliaOrigem = null, IdIndividuoConsolidado = null " +
+                    "Where IdFamilia In (Select IdFamilia From Familias Where idArquivoLocalidade = @Id) " +
+                    "Or IdFamiliaOrigem In (Select IdFamilia From Familias Where idArquivoLocalidade = @Id)", idal);
             cg.DeletaFamilias(idal);
             executa("Update Batizados Set Processado = null Where IdLocalidadeBase = @Id", idal);
             if (executa("Select Count(*) From Familias Where idArquivoLocalidade <> @Id", idal) == 0)

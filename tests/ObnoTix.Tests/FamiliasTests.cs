@@ -275,7 +275,7 @@ namespace ObnoTix.Tests
             var ctx = new Contexto();
             var outra = new Contexto();
             var p = BatizadoCompleto(ctx, Apoio.Unico(""), "Ana ");
-            BatizadoCompleto(outra, Apoio.Unico(""), "Ana ");
+            var q = BatizadoCompleto(outra, Apoio.Unico(""), "Ana ");
             var fr = Adm(outra);
             try
             {
@@ -290,6 +290,9 @@ namespace ObnoTix.Tests
                 Assert.Equal(3, Familias(outra).Rows.Count);
                 Assert.Null(Ind("IdFamiliaOrigem", p["AT"]));
                 Assert.Null(Ind("IdFamilia", p["MA"]));
+                // A outra localidade guarda as suas ligações.
+                Assert.NotNull(Ind("IdFamilia", q["MA"]));
+                Assert.NotNull(Ind("IdFamiliaOrigem", q["AT"]));
 
                 // Os batizados voltam a esperar, e as famílias podem ser montadas de novo.
                 Assert.Equal("1 batizados processados - 3 famílias na localidade", Clica(fr, "btnMontaFamilias_Click"));
