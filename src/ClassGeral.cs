@@ -38,8 +38,15 @@ namespace ObnoTix
 
             q.Connection = conn;
 
-            string nome = q.ExecuteScalar().ToString();
-            conn.Close();
+            string nome;
+            try
+            {
+                nome = q.ExecuteScalar().ToString();
+            }
+            finally
+            {
+                conn.Close();
+            }
             conn = null;
 
 
@@ -260,6 +267,7 @@ namespace ObnoTix
             q.CommandText = "Select Count(*) From Batizados Where IdDocumento = " + DocumentoId.ToString();
             q.Connection = conn;
             qtde = qtde + Convert.ToInt32(q.ExecuteScalar());
+            conn.Close();
 
             return qtde;
         }
@@ -287,7 +295,9 @@ namespace ObnoTix
 
             conn.Open();
 
-            return q.ExecuteScalar().ToString();
+            string qtde = q.ExecuteScalar().ToString();
+            conn.Close();
+            return qtde;
         }
 
         /// <summary>
@@ -308,6 +318,7 @@ namespace ObnoTix
                             "Or IdBatizado In (Select IdBatizado from Batizados Where IdDocumento = " + DocumentoId.ToString() + ")";
             q.Connection = conn;
             qtde = qtde + Convert.ToInt32(q.ExecuteScalar());
+            conn.Close();
 
             return qtde;
         }

@@ -30,9 +30,14 @@ namespace ObnoTix
 
             cmd1.Connection = cn1;
 
-            cmd1.ExecuteNonQuery();
-
-            cn1.Close();
+            try
+            {
+                cmd1.ExecuteNonQuery();
+            }
+            finally
+            {
+                cn1.Close();
+            }
         }
 
         public void gravaLogTime(string idUsuario,string tarefa,string tabela)

@@ -56,9 +56,15 @@ namespace ObnoTix
             cmd1.Connection = cn1;
 
             // Throws if no Individuos row has this id, because ExecuteScalar returns null.
-            var nomeIndividuo = cmd1.ExecuteScalar().ToString();
-
-            cn1.Close();
+            string nomeIndividuo;
+            try
+            {
+                nomeIndividuo = cmd1.ExecuteScalar().ToString();
+            }
+            finally
+            {
+                cn1.Close();
+            }
 
             return nomeIndividuo;
         }
@@ -88,18 +94,14 @@ namespace ObnoTix
 
 
         /// <summary>
-        /// Any failure, including a failed connection, is swallowed here and yields null, so
-        /// callers cannot tell "no family" from an error.
+        /// Null means no matching family. A failure, including a failed connection, goes up to the
+        /// caller.
         /// </summary>
         internal string BuscaF()
         {
             string IdFamilia = null;
 
-            try
-            {
-                IdFamilia = RetornaIdFamiliaAvoMaternaMaePai(Mae, Pai, AvoMaterna);
-            }
-            catch (Exception) { }
+            IdFamilia = RetornaIdFamiliaAvoMaternaMaePai(Mae, Pai, AvoMaterna);
 
             return IdFamilia;
         }
@@ -145,12 +147,13 @@ namespace ObnoTix
             string IdFamilia = null;
             try
             {
-                // A null result for no row is caught and returned as null.
-                IdFamilia = cmd1.ExecuteScalar().ToString();
+                // No row gives a null result, returned as null.
+                IdFamilia = cmd1.ExecuteScalar()?.ToString();
             }
-            catch (Exception) { }
-
-            cn1.Close();
+            finally
+            {
+                cn1.Close();
+            }
 
             return IdFamilia;
         }

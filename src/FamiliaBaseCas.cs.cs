@@ -52,9 +52,15 @@ namespace ObnoTix
             cmd1.Connection = cn1;
 
             // A missing individual makes ExecuteScalar return null, and ToString then throws.
-            var nomeIndividuo = cmd1.ExecuteScalar().ToString();
-
-            cn1.Close();
+            string nomeIndividuo;
+            try
+            {
+                nomeIndividuo = cmd1.ExecuteScalar().ToString();
+            }
+            finally
+            {
+                cn1.Close();
+            }
 
             return nomeIndividuo;
         }
@@ -136,15 +142,14 @@ namespace ObnoTix
             string IdFamilia = null;
             try
             {
-                // With no matching row ExecuteScalar returns null, and the catch turns the
-                // exception from ToString into a null result. Several matches return the first
-                // row's IdFamilia.
-                IdFamilia = cmd1.ExecuteScalar().ToString();
+                // With no matching row ExecuteScalar returns null, returned as null. Several
+                // matches return the first row's IdFamilia.
+                IdFamilia = cmd1.ExecuteScalar()?.ToString();
             }
-            catch (Exception) { }
-
-            // Any exception before this line leaves the connection open.
-            cn1.Close();
+            finally
+            {
+                cn1.Close();
+            }
 
             return IdFamilia;
         }

@@ -77,8 +77,8 @@ namespace ObnoTix
         }
 
         /// <summary>
-        /// Each lookup yields null when no family row matches, or when the query or conversion
-        /// fails, so FAM, FAP and FPA may stay null.
+        /// Each lookup yields null when no family row matches, so FAM, FAP and FPA may stay null. A
+        /// failed query or conversion goes up to the caller.
         /// </summary>
         public void buscaFamilias()
         {

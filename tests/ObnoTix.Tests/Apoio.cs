@@ -109,6 +109,25 @@ namespace ObnoTix.Tests
             }
         }
 
+        /// <summary>
+        /// Enquanto dura, o programa tem só n conexões no pool e espera um segundo por uma livre: uma
+        /// conexão que ele deixe aberta faz falhar a abertura seguinte.
+        /// </summary>
+        public sealed class PoolPequeno : IDisposable
+        {
+            readonly string original = Properties.Settings.Default.selriniaConnectionStr;
+
+            public PoolPequeno(int n)
+            {
+                Properties.Settings.Default["selriniaConnectionStr"] = original + ";Max Pool Size=" + n + ";Connect Timeout=1";
+            }
+
+            public void Dispose()
+            {
+                Properties.Settings.Default["selriniaConnectionStr"] = original;
+            }
+        }
+
         /// <summary>Um nome que nenhum outro teste usa.</summary>
         public static string Unico(string prefixo)
         {

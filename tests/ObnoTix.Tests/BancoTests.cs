@@ -4,7 +4,7 @@ using Xunit;
 
 namespace ObnoTix.Tests
 {
-    /// <summary>O registro de acesso e a numeração das famílias consolidadas, no banco substituto.</summary>
+    /// <summary>O registro de acesso, a numeração das famílias consolidadas e as contagens por documento, no banco substituto.</summary>
     public class BancoTests
     {
         [Fact]
@@ -39,6 +39,25 @@ namespace ObnoTix.Tests
             Apoio.Executa("INSERT INTO Familias (IdFamiliaConsolidada) VALUES (NULL)");
             Assert.Equal(8, geral.GeraIdFamiliaConsolidada());
             Apoio.Executa("DELETE FROM Familias");
+        }
+
+        /// <summary>Um documento com um batizado de duas pessoas e um óbito de uma; cada contagem devolve a sua conexão.</summary>
+        [Fact]
+        public void QuantidadesDoDocumentoDevolvemAConexao()
+        {
+            var ctx = new Contexto();
+            int d = int.Parse(ctx.IdDocumento);
+            var b = Apoio.Escalar("INSERT INTO Batizados (IdDocumento) VALUES (@d); SELECT @@IDENTITY", "@d", d);
+            var o = Apoio.Escalar("INSERT INTO Obitos (IdDocumento) VALUES (@d); SELECT @@IDENTITY", "@d", d);
+            Apoio.Executa("INSERT INTO Individuos (IdBatizado) VALUES (@b); INSERT INTO Individuos (IdBatizado) VALUES (@b); INSERT INTO Individuos (IdObito) VALUES (@o)", "@b", b, "@o", o);
+            var geral = new ClassGeral();
+            using (new Apoio.PoolPequeno(1))
+            {
+                Assert.Equal(2, geral.RetornaQtdeReg(d));
+                Assert.Equal(2, geral.RetornaQtdeReg(d));
+                Assert.Equal(3, geral.RetornaQtdeInd(d));
+                Assert.Equal(3, geral.RetornaQtdeInd(d));
+            }
         }
     }
 }

@@ -140,16 +140,19 @@ namespace ObnoTix.Tests
         }
 
         [Fact]
-        public void SemPaiAFamiliaFicaSoComAMae()
+        public void SemPaiAFamiliaFicaSoComAMaeESemMaeNaoHaFamilia()
         {
             var ctx = new Contexto();
             string u = Apoio.Unico("");
             var p = Batizado(ctx, "AT", "Ana " + u, "MA", "Maria " + u, "MM", "Rosa " + u, "MP", "Pedro " + u);
             var irmao = Batizado(ctx, "AT", "Jose " + u, "MA", "Maria " + u, "MM", "Rosa " + u, "MP", "Pedro " + u);
+            var soPai = Batizado(ctx, "AT", "Luis " + u, "PA", "Paulo " + u);
             var fr = Adm(ctx);
             try
             {
-                Assert.Equal("2 batizados processados - 2 famílias na localidade", Clica(fr, "btnMontaFamilias_Click"));
+                Assert.Equal("3 batizados processados - 2 famílias na localidade", Clica(fr, "btnMontaFamilias_Click"));
+                Assert.Null(Ind("IdFamiliaOrigem", soPai["AT"]));
+                Assert.Null(Ind("IdFamilia", soPai["PA"]));
                 DataTable f = Familias(ctx);
                 int fm = Familia(f.Rows[0], p["MM"], p["MP"], null, p["B"]);
                 int fpa = Familia(f.Rows[1], p["MA"], null, p["MM"], p["B"]);
