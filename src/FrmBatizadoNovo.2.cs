@@ -665,6 +665,9 @@ namespace ObnoTix
 
        private void IndividuosDataGridView_CellClick(object sender, DataGridViewCellEventArgs e)
        {
+           // A header clicked while the grid has no current row leaves nothing to load.
+           if (IndividuosDataGridView.CurrentRow == null)
+               return;
            // Column 9 holds the individual number. Storing it here switches the add button into
            // update mode for this row.
            idIndividuo.Text = IndividuosDataGridView.CurrentRow.Cells[9].Value.ToString();

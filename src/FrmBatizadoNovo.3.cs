@@ -18,11 +18,11 @@ namespace ObnoTix
         /// </summary>
         private void atualizarAto()
         {
+            System.Data.SqlClient.SqlConnection cc = new System.Data.SqlClient.SqlConnection();
+            cc.ConnectionString = ObnoTix.Properties.Settings.Default.selriniaConnectionStr.ToString();
             try
             {
                 inicio = DateTime.Now.Second;
-                System.Data.SqlClient.SqlConnection cc = new System.Data.SqlClient.SqlConnection();
-                cc.ConnectionString = ObnoTix.Properties.Settings.Default.selriniaConnectionStr.ToString();
                 System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand();
                 cmd.CommandType = CommandType.Text;
                 cmd.Connection = cc;
@@ -329,15 +329,19 @@ namespace ObnoTix
                 #endregion
 
 
-                // Elapsed time uses only the seconds field of the clock. For example, a start at
-                // second 10 and an end at second 14 gives 4.
-                tempo = DateTime.Now.Second - inicio;
+                // Elapsed time uses only the seconds field of the clock, counted on past a turn of
+                // the minute. For example, a start at second 58 and an end at second 2 gives 4.
+                tempo = (DateTime.Now.Second - inicio + 60) % 60;
                 lblTempo.Text = "Tempo utilizado para atualizar os dados: " + tempo.ToString() + " segundos";
                 MessageBox.Show("Dados do ato " + toolStripTextAto.Text + " atualizados com sucesso.");
             }
             catch (Exception e)
             {
                 MessageBox.Show("Erro ao gravar dados do ato na base de dados. Verifique a conexão com a internet e o servidor do banco de dados");
+            }
+            finally
+            {
+                cc.Close();
             }
 
         }
@@ -369,12 +373,12 @@ namespace ObnoTix
         /// </summary>
         private void gravarNovoAto()
         {
+            System.Data.SqlClient.SqlConnection cc = new System.Data.SqlClient.SqlConnection();
+            cc.ConnectionString = ObnoTix.Properties.Settings.Default.selriniaConnectionStr.ToString();
 
             try
             {
                 inicio = DateTime.Now.Second;
-                System.Data.SqlClient.SqlConnection cc = new System.Data.SqlClient.SqlConnection();
-                cc.ConnectionString = ObnoTix.Properties.Settings.Default.selriniaConnectionStr.ToString();
                 System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand();
                 cmd.CommandType = CommandType.Text;
                 cmd.Connection = cc;
@@ -495,13 +499,17 @@ namespace ObnoTix
                 // Clears the grid, so the act id is taken from stIDAto and not from the grid.
                 preparaNovoAto();
 
-                int tempo = DateTime.Now.Second - inicio;
+                int tempo = (DateTime.Now.Second - inicio + 60) % 60;
                 lblTempo.Text = "Tempo utilizado para gravar os dados: " + tempo.ToString() + " segundos";
                 MessageBox.Show("Dados do ato " + stIDAto + " gravados com sucesso.");
             }
             catch (Exception e)
             {
                 MessageBox.Show("Erro ao gravar dados do ato na base de dados. Verifique a conexão com a internet e o servidor do banco de dados");
+            }
+            finally
+            {
+                cc.Close();
             }
 
         }

@@ -130,7 +130,7 @@ namespace ObnoTix
         /// <summary>
         /// Each word of the name is checked against the known spellings with exact, case-sensitive
         /// matching. An unknown word opens a dialog to register its current spelling. Words are
-        /// split on space, comma, period, colon and tab.
+        /// split on space, comma, period, colon and tab, skipping the empty pieces between two.
         /// </summary>
         public void analisaNomeInd()
         {
@@ -138,7 +138,7 @@ namespace ObnoTix
             if (txtNomeInd.Text != "")
             {
                 char[] delim = new char[] { ' ', ',', '.', ':', '\t' };
-                foreach (string frase in txtNomeInd.Text.Split(delim))
+                foreach (string frase in txtNomeInd.Text.Split(delim, StringSplitOptions.RemoveEmptyEntries))
                 {
                     // A word repeated in the same name is asked about only once if the first one
                     // is confirmed, because it is added to nomes before the loop reaches the
@@ -180,10 +180,9 @@ namespace ObnoTix
         /// </summary>
         private void insereNovoNomeBase(string pal, string na)
         {
+            SqlConnection cn = new SqlConnection();
             try
             {
-                SqlConnection cn = new SqlConnection();
-
                 cn.ConnectionString = ObnoTix.Properties.Settings.Default.selriniaConnectionStr.ToString();
 
                 SqlCommand cmd = new SqlCommand()
@@ -204,6 +203,7 @@ namespace ObnoTix
             }
             catch (Exception)
             {
+                cn.Close();
                 return;
             }
 
@@ -305,6 +305,10 @@ namespace ObnoTix
             if (vetorObs[12] != string.Empty)
             {
                 lblCJ.ForeColor = Color.Green;
+            }
+            if (vetorObs[13] != string.Empty)
+            {
+                idProprietarioLabel.ForeColor = Color.Green;
             }
             if (vetorObs[14] != string.Empty)
             {
@@ -746,8 +750,8 @@ namespace ObnoTix
         private void toolStripButton2_Click(object sender, System.EventArgs e)
         {
             // This is only allowed when records exist and the current act is not the first. A
-            // neighbour query on the first act finds no row, and ExecuteScalar then returns null,
-            // which cannot be converted to text.
+            // neighbour query on the first act finds no row, and the act being shown is loaded
+            // again.
             if ((this.qtdeAtos != "0") && (this.idAtoConsultado != this.idPrimeiroAto))
             {
                 String atoCarrega = pegaAtoAnteriorPosterior(0);
@@ -810,7 +814,9 @@ namespace ObnoTix
             cmd.Connection = cn;
             cn.Open();
 
-            String retornoAlfa = cmd.ExecuteScalar().ToString();
+            // With no act beyond the typed id, the act being shown is loaded again.
+            String retornoAlfa = (cmd.ExecuteScalar() ?? this.idAtoConsultado).ToString();
+            cn.Close();
 
             return retornoAlfa;
 

@@ -11,7 +11,6 @@ namespace ObnoTix
         private void InitializeComponent()
         {
             System.Windows.Forms.Label iRELCASLabel;
-            System.Windows.Forms.Label idProprietarioLabel;
             this.splitter1 = new System.Windows.Forms.Splitter();
             this.lblArquivo = new System.Windows.Forms.Label();
             this.lblLocalidade = new System.Windows.Forms.Label();
@@ -1544,5 +1543,7 @@ namespace ObnoTix
         }
 
         #endregion
+
+        private System.Windows.Forms.Label idProprietarioLabel;
     }
 }

@@ -223,9 +223,9 @@ namespace ObnoTix
             }
 
             // Both operands are a seconds count of a clock time (0 to 59), so the figure is only
-            // the difference within one minute. For example, inicio 12 and a current second of 19
-            // give 7.
-            int x = DateTime.Now.Second - inicio;
+            // the difference within one minute, counted on past a turn of the minute. For example,
+            // inicio 55 and a current second of 2 give 7.
+            int x = (DateTime.Now.Second - inicio + 60) % 60;
             lblTempo.Text = "Tempo utilizado para carregar o formulario: " + x.ToString() + " segundos - Quantidade de atos já cadastrados para o arquivo/localidade atual: " + qtdeAtos;
         }
 
@@ -382,7 +382,8 @@ namespace ObnoTix
         /// <summary>
         /// Loads one act of the current type, but only if it belongs to the current archive and
         /// locality. The method returns true only when such a row was read, and only then are its
-        /// people loaded. insereNovoIndividuo runs first, so the individual fields start cleared
+        /// people loaded; otherwise the grid is emptied, so no person of the previous act is saved
+        /// under this id. insereNovoIndividuo runs first, so the individual fields start cleared
         /// either way.
         /// </summary>
         private bool carregaAto(String idAto)
@@ -526,6 +527,8 @@ namespace ObnoTix
             // reader never runs on this connection.
             if (r == true)
                 carregaIndividuosAto(idAto);
+            else
+                IndividuosDataGridView.Rows.Clear();
 
             return r;
         }

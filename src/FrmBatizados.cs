@@ -149,14 +149,14 @@ namespace ObnoTix
 
         /// <summary>
         /// Checks each word of the name against Nomes. The name is split on spaces, commas,
-        /// periods, colons and tabs.
+        /// periods, colons and tabs, and the empty pieces between two of them are skipped.
         /// </summary>
         public void analisaNomeInd()
         {
             if (txtNomeInd.Text != "")
             {
                 char[] delimiterChars = { ' ', ',', '.', ':', '\t' };
-                string[] textoNome = txtNomeInd.Text.Split(delimiterChars);
+                string[] textoNome = txtNomeInd.Text.Split(delimiterChars, StringSplitOptions.RemoveEmptyEntries);
                 foreach (string campo in textoNome)
                 {
                     // Single quotes are doubled so the filter stays a valid expression. For
@@ -510,13 +510,13 @@ namespace ObnoTix
         }
 
         /// <summary>
-        /// Scans every loaded observation. When several match, the last one wins. No match clears
-        /// the label.
+        /// Scans every loaded observation. When several match, the last one wins. No match, or no
+        /// current individuo, clears the label.
         /// </summary>
         private void exibeObs(string campo) {
             DataRowView dr = ((DataRowView)individuosBindingSource.Current);
             string o = "";
-            for (int i = 0; i < this.selriniaDS.Obs.Count; i++)
+            for (int i = 0; dr != null && i < this.selriniaDS.Obs.Count; i++)
             {
                 if (Convert.ToInt32(dr["IdIndividuo"]) == this.selriniaDS.Obs[i].idIndividuo && campo == this.selriniaDS.Obs[i].campo)
                 {
@@ -676,7 +676,7 @@ namespace ObnoTix
 
         private void cmbCor_Enter(object sender, EventArgs e)
         {
-            exibeObs("ICor");
+            exibeObs("ICOR");
         }
 
         private void cmbLegI_Enter(object sender, EventArgs e)

@@ -72,6 +72,27 @@ namespace ObnoTix.Tests
             }
         }
 
+        /// <summary>Responde cada diálogo T que abrir enquanto dura (o timer roda no laço do ShowDialog).</summary>
+        public sealed class Dialogo<T> : IDisposable where T : Form
+        {
+            public int Vezes;
+            readonly Timer timer = new Timer { Interval = 100 };
+
+            public Dialogo(Action<T> responde)
+            {
+                timer.Tick += delegate
+                {
+                    foreach (T f in Application.OpenForms.OfType<T>().ToArray()) { Vezes++; responde(f); }
+                };
+                timer.Start();
+            }
+
+            public void Dispose()
+            {
+                timer.Dispose();
+            }
+        }
+
         static SqlCommand Comando(SqlConnection cn, string sql, object[] pares)
         {
             var cmd = new SqlCommand(sql, cn);

@@ -12,27 +12,6 @@ namespace ObnoTix.Tests
     /// <summary>Batizados, casamentos e óbitos no FrmBatizadoNovo: inserir, consultar, navegar, atualizar e excluir.</summary>
     public class AtosTests
     {
-        /// <summary>Responde cada diálogo T que abrir enquanto dura (o timer roda no laço do ShowDialog).</summary>
-        sealed class Dialogo<T> : IDisposable where T : Form
-        {
-            public int Vezes;
-            readonly Timer timer = new Timer { Interval = 100 };
-
-            public Dialogo(Action<T> responde)
-            {
-                timer.Tick += delegate
-                {
-                    foreach (T f in Application.OpenForms.OfType<T>().ToArray()) { Vezes++; responde(f); }
-                };
-                timer.Start();
-            }
-
-            public void Dispose()
-            {
-                timer.Dispose();
-            }
-        }
-
         static ComboBox Combo(FrmBatizadoNovo fr, string nome)
         {
             return Apoio.Campo<ComboBox>(fr, nome);
@@ -95,11 +74,13 @@ namespace ObnoTix.Tests
             var palavra = Apoio.Unico("Joze");
             string id;
             using (var fr = c.AbreAto("Batizado", "insere"))
-            using (var d = new Dialogo<frmNomesNovos>(f => { Apoio.Campo<TextBox>(f, "txtGrafiaNova").Text = "José"; Apoio.Clica(f, "btnConfirmar_Click"); }))
+            using (var d = new Apoio.Dialogo<frmNomesNovos>(f => { Apoio.Campo<TextBox>(f, "txtGrafiaNova").Text = "José"; Apoio.Clica(f, "btnConfirmar_Click"); }))
             {
                 Assert.Equal(c.NomeArquivo, Texto(fr, "lblArquivo"));
                 Assert.Equal(c.NomeLocalidade, Texto(fr, "lblLocalidade"));
                 Assert.Equal(int.Parse(c.IdDocumento), Combo(fr, "idDocumentoComboBox").SelectedValue);
+                // Um cabeçalho clicado com a grade ainda vazia.
+                Apoio.Chama(fr, "IndividuosDataGridView_CellClick", Grade(fr), new DataGridViewCellEventArgs(0, -1));
 
                 Apoio.Campo<MaskedTextBox>(fr, "bDataMaskedTextBox").Text = "25/12/1850";
                 Apoio.Campo<MaskedTextBox>(fr, "bDataNascimentoMaskedTextBox").Text = "20/12/1850";
@@ -193,6 +174,7 @@ namespace ObnoTix.Tests
 
             using (var fr = c.AbreAto("Batizado", "consulta"))
             using (var m = new Apoio.Mensagens())
+            using (new Apoio.PoolPequeno(2))
             {
                 var ferramenta = Apoio.Campo<ToolStripTextBox>(fr, "toolStripTextAto");
                 Assert.Equal(ultimo, ferramenta.Text);
@@ -211,6 +193,16 @@ namespace ObnoTix.Tests
                 ferramenta.Text = primeiro;
                 Apoio.Clica(fr, "toolStripLocalizar_Click");
                 Assert.Equal("01/02/1850", Texto(fr, "bDataMaskedTextBox"));
+                // Um id digitado além do último: sem ato seguinte, fica o ato mostrado; localizado, não
+                // é ato desta localidade e a grade fica vazia.
+                string alem = (int.Parse(ultimo) + 1000).ToString();
+                ferramenta.Text = alem;
+                Apoio.Clica(fr, "toolStripButton3_Click");
+                Assert.Equal(primeiro, ferramenta.Text);
+                Assert.Equal("Ana", Grade(fr).Rows[0].Cells[3].Value);
+                ferramenta.Text = alem;
+                Apoio.Clica(fr, "toolStripLocalizar_Click");
+                Assert.Equal(0, Grade(fr).Rows.Count);
                 Apoio.Clica(fr, "toolStripButton4_Click");
 
                 ClicaLinha(fr, 1);
@@ -220,6 +212,8 @@ namespace ObnoTix.Tests
                 Apoio.Campo<MaskedTextBox>(fr, "bDataMaskedTextBox").Text = "03/02/1850";
                 Apoio.Campo<TextBox>(fr, "pastaImagemTextBox").Text = pasta;
                 Apoio.Campo<TextBox>(fr, "imagemTextBox").Text = "f1";
+                Apoio.Clica(fr, "btnGravarTudo_Click");
+                Assert.Equal("Dados do ato " + ultimo + " atualizados com sucesso.", m.Textos.Last());
                 Apoio.Clica(fr, "btnGravarTudo_Click");
                 Assert.Equal("Dados do ato " + ultimo + " atualizados com sucesso.", m.Textos.Last());
 
@@ -344,12 +338,12 @@ namespace ObnoTix.Tests
             string id, nota = Apoio.Unico("grafia duvidosa ");
             using (var fr = c.AbreAto("Batizado", "insere"))
             {
-                using (new Dialogo<frmInsereObs>(f => { Apoio.Campo<TextBox>(f, "txtObs").Text = nota; Apoio.Clica(f, "btnConfirmar_Click"); }))
+                using (new Apoio.Dialogo<frmInsereObs>(f => { Apoio.Campo<TextBox>(f, "txtObs").Text = nota; Apoio.Clica(f, "btnConfirmar_Click"); }))
                 {
                     Apoio.Chama(fr, "txtNomeInd_KeyDown", fr, new KeyEventArgs(Keys.F10));
                     Apoio.Chama(fr, "cmbSexoI_KeyDown", fr, new KeyEventArgs(Keys.F10));
                 }
-                using (new Dialogo<frmInsereObs>(f => Apoio.Clica(f, "btnExcluir_Click")))
+                using (new Apoio.Dialogo<frmInsereObs>(f => Apoio.Clica(f, "btnExcluir_Click")))
                     Apoio.Chama(fr, "cmbSexoI_KeyDown", fr, new KeyEventArgs(Keys.F10));
                 Assert.Equal(Color.Green, Apoio.Campo<Label>(fr, "lblNome").ForeColor);
                 Assert.Equal(Color.Black, Apoio.Campo<Label>(fr, "lblSexo").ForeColor);

@@ -10,8 +10,9 @@ namespace ObnoTix.Tests
     public class FrmBatizadosTests
     {
         /// <summary>
-        /// Um batizado com duas pessoas, aberto pelo item escondido do Inicio: a tela mostra o ato e
-        /// as pessoas, e grava uma observação do ato e o nome de uma pessoa.
+        /// Um batizado com duas pessoas, aberto pelo item escondido do Inicio: a tela mostra o ato,
+        /// as pessoas e a nota da cor, e grava uma observação do ato e o nome de uma pessoa; um
+        /// segundo batizado, sem pessoas.
         /// </summary>
         [Fact]
         public void MostraEGravaBatizado()
@@ -24,6 +25,9 @@ namespace ObnoTix.Tests
             string sql = "INSERT INTO Individuos (IdBatizado, IIND, IRELFA, INOME) VALUES (@b, @i, @r, @n); SELECT @@IDENTITY";
             int ana = Convert.ToInt32(Apoio.Escalar(sql, "@b", b, "@i", 0, "@r", "AT", "@n", "Ana " + u));
             Apoio.Escalar(sql, "@b", b, "@i", 1, "@r", "PA", "@n", "Joao " + u);
+            Apoio.Executa("INSERT INTO Obs (idIndividuo, campo, obs) VALUES (@i, 'ICOR', @o)", "@i", ana, "@o", "Cor " + u);
+            Apoio.Executa("INSERT INTO Batizados (IdArquivo, IdLocalidadeBase, IdDocumento) VALUES (@a, @l, @d)",
+                "@a", int.Parse(ctx.IdArquivo), "@l", int.Parse(ctx.IdArquivoLocalidade), "@d", int.Parse(ctx.IdDocumento));
             // Os nomes já conhecidos, para a conferência do nome não abrir a tela de nomes novos.
             foreach (string n in new[] { "Ana", "Maria", u })
                 Apoio.Executa("INSERT INTO Nomes (Nome, NomeAtual) VALUES (@n, @n)", "@n", n);
@@ -41,15 +45,28 @@ namespace ObnoTix.Tests
                 Assert.Equal(2, Apoio.Campo<BindingSource>(fr, "individuosBindingSource").Count);
                 Assert.Equal("Ana " + u, Apoio.Campo<TextBox>(fr, "txtNomeInd").Text);
                 Assert.Equal("Joao " + u, Apoio.Campo<DataGridView>(fr, "IndividuosDataGridView").Rows[1].Cells["iNOMEDataGridViewTextBoxColumn"].Value);
+                Apoio.Clica(fr, "cmbCor_Enter");
+                Assert.Equal("Cor " + u, Apoio.Campo<Label>(fr, "lblObs").Text);
 
                 Edita(fr, "txtObs", "Obs alterada " + u);
                 Apoio.Clica(fr, "atributosBindingNavigatorSaveItem_Click");
                 Assert.Equal("Obs alterada " + u, Apoio.Escalar("SELECT BOBS FROM Batizados WHERE IdBatizado = @b", "@b", b));
                 Assert.Equal(int.Parse(ctx.IdDocumento), Apoio.Escalar("SELECT IdDocumento FROM Batizados WHERE IdBatizado = @b", "@b", b));
 
-                Edita(fr, "txtNomeInd", "Ana Maria " + u);
+                // A vírgula seguida de espaço não deixa palavra vazia para a tela de nomes novos.
+                Edita(fr, "txtNomeInd", "Ana, Maria " + u);
+                using (var d = new Apoio.Dialogo<frmNomesNovos>(f => f.Close()))
+                {
+                    Apoio.Clica(fr, "txtNomeInd_Leave");
+                    Assert.Equal(0, d.Vezes);
+                }
                 Apoio.Clica(fr, "btnGravarIndividuo_Click");
-                Assert.Equal("Ana Maria " + u, Apoio.Escalar("SELECT INOME FROM Individuos WHERE IdIndividuo = @i", "@i", ana));
+                Assert.Equal("Ana, Maria " + u, Apoio.Escalar("SELECT INOME FROM Individuos WHERE IdIndividuo = @i", "@i", ana));
+
+                Apoio.Campo<BindingSource>(fr, "batizadosBindingSource").MoveNext();
+                Assert.Equal(0, Apoio.Campo<BindingSource>(fr, "individuosBindingSource").Count);
+                Apoio.Clica(fr, "txtNomeInd_Enter");
+                Assert.Equal("", Apoio.Campo<Label>(fr, "lblObs").Text);
 
                 // Fecha mesmo com a data de nascimento vazia.
                 fr.Close();
